@@ -1,0 +1,10 @@
+namespace Telvalor.Techno.Contracts.Handler;
+
+/// <summary>
+/// Parameter values stay raw strings until FillDefinition parses them by kind.
+/// </summary>
+[GenerateSerializer]
+public record HandlerDefinition(
+    string HandlerKind,
+    string VariableName,
+    Dictionary<string, string> HandlerParamValues);

@@ -1,0 +1,14 @@
+using Telvalor.Techno.Contracts.Events;
+using Telvalor.Techno.Contracts.Events.InstanceEvents;
+using Orleans;
+
+namespace Telvalor.Techno.Contracts.Scope.Events;
+/// <summary>
+/// Carries only the scope's grain identity and is typed as every matching deleted event.
+/// </summary>
+[GenerateSerializer]
+public record ScopeDeletedEvent(
+    string GrainName,
+    string GrainType) : IScopeEvent, ITechnoInstanceDeletedEvent, ITechnoDeletedEvent
+{
+}
