@@ -25,6 +25,10 @@ public sealed class AlarmMessage
         UnknownVariable
     }
 
+    /// <summary>
+    /// The Id values identify fields on the wire; keep them unchanged when adding members so
+    /// older peers still deserialize.
+    /// </summary>
     [DataMember] [Id(0)] public Guid AlarmId { get; set; } = Guid.Empty;
 
     [DataMember] [Id(1)] public Kind AlarmKind { get; set; }

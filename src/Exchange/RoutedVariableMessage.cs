@@ -4,6 +4,10 @@ using Orleans;
 
 namespace Telvalor.Techno.Contracts.Exchange;
 
+/// <summary>
+/// Carries no object name, hash or delete flag, unlike VariableMessage; only VariableName
+/// identifies the value.
+/// </summary>
 [Serializable]
 [DataContract]
 [GenerateSerializer]

@@ -3,8 +3,7 @@ namespace Telvalor.Techno.Contracts.Handler;
 /// <summary>
 /// Parameter values stay raw strings until FillDefinition parses them by kind.
 /// </summary>
-[GenerateSerializer]
-public record HandlerDefinition(
+public partial record HandlerDefinition(
     string HandlerKind,
     string VariableName,
     Dictionary<string, string> HandlerParamValues);

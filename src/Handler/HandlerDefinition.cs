@@ -12,15 +12,19 @@ namespace Telvalor.Techno.Contracts.Handler;
 [DataContract]
 [GenerateSerializer]
 [Serializable]
-public class HandlerDefinition
+public partial record HandlerDefinition
 {
-    [DataMember] [Id(0)] public string HandlerKind { get; init; } = default!;
+    public HandlerDefinition() : this(default!, default!, default!)
+    {
+    }
+
+    [DataMember] [Id(0)] public string HandlerKind { get; init; } = HandlerKind;
 
     /// <summary>
     /// Id 2 is declared between Ids 0 and 1 on purpose of the Id, not position; reusing an Id for
     /// another member breaks stored or in-flight payloads.
     /// </summary>
-    [DataMember] [Id(2)] public Dictionary<string, string> HandlerParamValues { get; init; } = default!;
+    [DataMember] [Id(2)] public Dictionary<string, string> HandlerParamValues { get; init; } = HandlerParamValues;
 
-    [DataMember] [Id(1)] public string VariableName { get; init; } = default!;
+    [DataMember] [Id(1)] public string VariableName { get; init; } = VariableName;
 }

@@ -11,13 +11,25 @@ namespace Telvalor.Techno.Contracts.Hierarchy;
 /// </summary>
 public interface IHierarchyGrain : IGrainWithGuidKey
 {
-    Task OnTechnoCreated(string name, string type, string parentName);
-    Task OnTechnoUpdated(string name, string type);
+    Task OnTechnoCreated(string name, string displayName, string type);
+
+    Task OnTechnoUpdated(string name, string displayName);
+
     Task OnTechnoDeleted(string name);
-    Task OnTechnoChildAdded(string name, string childName);
-    Task OnTechnoParentRemoved(string name);
-    Task<IReadOnlyList<HierarchyItemDetails>> GetDetails(string name);
-    Task<IReadOnlyList<HierarchyItemDetails>> GetScopeChildren(string name);
-    Task<HierarchyItemDetails> GetParent(string name);
-    Task<IReadOnlyList<string>> GetAncestorNames(string name);
+
+    Task OnTechnoChildAdded(string parentName, string childName);
+
+    /// <summary>
+    /// Takes only the child name, so a child has at most one parent; GetParent returns null when
+    /// there is none.
+    /// </summary>
+    Task OnTechnoParentRemoved(string childName);
+
+    Task<IReadOnlyList<HierarchyItemDetails>> GetDetails(string? filterText = null);
+
+    Task<IReadOnlyList<HierarchyItemDetails>> GetScopeChildren(string scopeName);
+
+    Task<HierarchyItemDetails?> GetParent(string technoName);
+
+    Task<IReadOnlyList<string>> GetAncestorNames(string technoName);
 }

@@ -11,7 +11,7 @@ namespace Telvalor.Techno.Contracts.Template
     /// the base record.
     /// </summary>
     [GenerateSerializer]
-    public record CreateTemplateTechnoCommandModel(string DisplayName, string Description, string Kind, Dictionary<string, string> Attributes, List<VariableDefinition> Variables, List<HandlerDefinition> Handlers, string CreatedBy) : CreateTechnoInstanceCommandModel(DisplayName, Description, Attributes, Variables, Handlers, CreatedBy)
+    public record CreateTemplateTechnoCommandModel(string DisplayName, string Description, string Kind, Dictionary<string, string> Attributes, List<VariableDefinition> Variables, List<HandlerDefinition> Handlers, string CreatedBy) : CreateTechnoInstanceCommandModel(DisplayName, Description, null!, Attributes, new(), new(), Variables, Handlers, CreatedBy)
     {
         /// <summary>
         /// Keep id 5 fixed, because changing it breaks payload exchange with services already

@@ -11,8 +11,7 @@ namespace Telvalor.Techno.Contracts.Scope.Events;
 /// Typed as the scope, instance and techno created events, so it can be handled through any of
 /// them. EmbeddedVariables has no counterpart in CreateScopeCommandModel.
 /// </summary>
-[GenerateSerializer]
-public record ScopeCreatedEvent(
+public partial record ScopeCreatedEvent(
     string GrainName,
     string GrainType,
     string DisplayName,

@@ -6,8 +6,7 @@ namespace Telvalor.Techno.Contracts.Scope.Events;
 /// <summary>
 /// Carries only the scope's grain identity and is typed as every matching deleted event.
 /// </summary>
-[GenerateSerializer]
-public record ScopeDeletedEvent(
+public partial record ScopeDeletedEvent(
     string GrainName,
     string GrainType) : IScopeEvent, ITechnoInstanceDeletedEvent, ITechnoDeletedEvent
 {

@@ -1,4 +1,4 @@
-using Telvalor.Techno.Contracts.Grains.Events;
+using Telvalor.Techno.Contracts.Events;
 using System.ComponentModel;
 using Telvalor.Techno.Contracts.Handler;
 using Telvalor.Techno.Contracts.Variable;
@@ -12,7 +12,7 @@ namespace Telvalor.Techno.Contracts.Scope.Events;
 /// </summary>
 [GenerateSerializer]
 [ImmutableObject(true)]
-public record ScopeDeletedEvent : IGrainEvent
+public partial record ScopeDeletedEvent : ITechnoEvent
 {
     /// <summary>
     /// Unique name of the grain - including the type.
@@ -20,19 +20,19 @@ public record ScopeDeletedEvent : IGrainEvent
     /// </summary>
     /// <example>library|key|LibraryGrain</example>
     [Id(0)]
-    public string GrainName { get; init; }
+    public string GrainName { get; init; } = GrainName;
 
     /// <summary>
     /// Type of the grain e.g. a LibraryGrain
     /// </summary>
     /// <example>LibraryGrain</example>
-    [Id(1)]public string GrainType { get; init; }
+    [Id(1)]public string GrainType { get; init; } = GrainType;
 
     /// <summary>
     /// Kept so the generated serializer and object initializers can build the record; every
     /// property stays null until set.
     /// </summary>
-    public ScopeDeletedEvent()
+    public ScopeDeletedEvent() : this(default!, default!)
     {
     }
 

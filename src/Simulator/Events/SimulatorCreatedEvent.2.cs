@@ -24,8 +24,7 @@ namespace Telvalor.Techno.Contracts.Simulator.Events;
 /// <param name="EmbeddedVariables">Variables defined by the model</param>
 /// <param name="TemplatedHandlers">Handlers defined in the template</param>
 /// <param name="Handlers">Handlers defined by the node template/parent template or by the user overriding the parent template or node template (this includes what is defined in templated handlers)</param>
-[GenerateSerializer]
-public record SimulatorCreatedEvent(
+public partial record SimulatorCreatedEvent(
     string GrainName,
     string GrainType,
     string DisplayName,
