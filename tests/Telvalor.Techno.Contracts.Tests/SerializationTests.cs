@@ -1,5 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using Orleans.Serialization;
+using Telvalor.Techno.Contracts.Events.InstanceEvents;
 using Telvalor.Techno.Contracts.Handler;
 using Telvalor.Techno.Contracts.Scope.Events;
 using Telvalor.Techno.Contracts.Simulator.Events;
@@ -31,25 +32,28 @@ public class SerializationTests
         var created = new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc);
         var attributes = new Dictionary<string, string> { ["site"] = "north" };
 
-        foreach (var copy in RoundTrips(new ScopeCreatedEvent("area_1", "scope", "Area", "An area", created, "base_area", "alice",
-                     attributes, [templatedVariable], [variable], [embedded], [templated], [handler])))
+        void AssertCreated(ITechnoInstanceCreatedEvent copy, string name, string type)
         {
-            Assert.Equal(("area_1", "scope", "Area", "An area", created, "base_area", "alice"),
-                (copy.GrainName, copy.GrainType, copy.DisplayName, copy.Description, copy.CreatedUtc, copy.ParentTemplate, copy.CreatedBy));
+            Assert.Equal((name, type, "Display", "Text", created, "base"),
+                (copy.GrainName, copy.GrainType, copy.DisplayName, copy.Description, copy.CreatedUtc, copy.ParentTemplate));
             Assert.Equal("north", copy.Attributes["site"]);
             Assert.Equal(["level", "temp", "inner"], new[] { copy.TemplatedVariables, copy.Variables, copy.EmbeddedVariables }.Select(v => v.Single().Name));
             Assert.Equal(VariableKind.String, copy.Variables.Single().Kind);
             Assert.Equal(["filter", "limit"], new[] { copy.TemplatedHandlers, copy.Handlers }.Select(h => h.Single().HandlerKind));
         }
 
-        foreach (var copy in RoundTrips(new SimulatorCreatedEvent("sim_1", "simulator", "Sim", "A simulator", created, "base_sim", "bob",
+        foreach (var copy in RoundTrips(new ScopeCreatedEvent("area_1", "scope", "Display", "Text", created, "base", "alice",
                      attributes, [templatedVariable], [variable], [embedded], [templated], [handler])))
         {
-            Assert.Equal(("sim_1", "simulator", "Sim", "A simulator", created, "base_sim", "bob"),
-                (copy.GrainName, copy.GrainType, copy.DisplayName, copy.Description, copy.CreatedUtc, copy.ParentTemplate, copy.CreatedBy));
-            Assert.Equal("north", copy.Attributes["site"]);
-            Assert.Equal(["level", "temp", "inner"], new[] { copy.TemplatedVariables, copy.Variables, copy.EmbeddedVariables }.Select(v => v.Single().Name));
-            Assert.Equal(["filter", "limit"], new[] { copy.TemplatedHandlers, copy.Handlers }.Select(h => h.Single().HandlerKind));
+            AssertCreated(copy, "area_1", "scope");
+            Assert.Equal("alice", copy.CreatedBy);
+        }
+
+        foreach (var copy in RoundTrips(new SimulatorCreatedEvent("sim_1", "simulator", "Display", "Text", created, "base", "alice",
+                     attributes, [templatedVariable], [variable], [embedded], [templated], [handler])))
+        {
+            AssertCreated(copy, "sim_1", "simulator");
+            Assert.Equal("alice", copy.CreatedBy);
         }
 
         foreach (var copy in RoundTrips(new ScopeDeletedEvent("area_1", "scope")))
