@@ -23,7 +23,8 @@ var serializer = new ServiceCollection().AddSerializer().BuildServiceProvider().
 var created = new ScopeCreatedEvent("area_1", TechnoConstants.ScopeTechno, "Area 1", "North area", DateTime.UtcNow, "", "example",
     new Dictionary<string, string>(), [], [], [], [], [merged]);
 var copy = serializer.Deserialize<ScopeCreatedEvent>(serializer.SerializeToArray(created));
-Console.WriteLine($"event copy: {copy.GrainName} ({copy.GrainType}) \"{copy.DisplayName}\", handler {copy.Handlers.Single().HandlerKind} on {copy.Handlers.Single().VariableName}, max={copy.Handlers.Single().HandlerParamValues["max"]}");
+var copiedHandler = copy.Handlers.Single();
+Console.WriteLine($"event copy: {copy.GrainName} ({copy.GrainType}) \"{copy.DisplayName}\", handler {copiedHandler.HandlerKind} on {copiedHandler.VariableName}, max={copiedHandler.HandlerParamValues["max"]}");
 
 // 3. Naming rules.
 foreach (var name in new[] { "pump_1", "Pump 1" })
