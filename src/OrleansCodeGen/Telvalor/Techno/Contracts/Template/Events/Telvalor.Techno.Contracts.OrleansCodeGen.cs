@@ -622,15 +622,15 @@ namespace OrleansCodeGen.Telvalor.Techno.Contracts.Template.Events
         {
             // The field values are set with the same backing field setters that the codec uses, so
             // properties without public setters are still filled.
-            setField0(output, input.Attributes);
+            setField0(output, context.DeepCopy(input.Attributes));
             setField1(output, input.Description);
             setField2(output, input.DisplayName);
             setField3(output, input.GrainName);
             setField4(output, input.GrainType);
-            setField5(output, input.Handlers);
+            setField5(output, context.DeepCopy(input.Handlers));
             setField6(output, input.ModifiedBy);
             setField7(output, input.UpdatedUtc);
-            setField8(output, input.Variables);
+            setField8(output, context.DeepCopy(input.Variables));
         }
     }
 }
