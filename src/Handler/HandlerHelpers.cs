@@ -60,7 +60,7 @@ namespace Telvalor.Techno.Contracts.Handler
                         case HandlerParamKind.TimeSpan:
                             property.SetValue(referenceObject, TimeSpan.Parse(param)); break;
                         case HandlerParamKind.DateTime:
-                            property.SetValue(referenceObject, DateTime.Parse(param)); break;
+                            property.SetValue(referenceObject, DateTime.Parse(param, System.Globalization.CultureInfo.InvariantCulture)); break;
                         case HandlerParamKind.VariableReference:
                             property.SetValue(referenceObject, param); break;
                         default:

@@ -4,9 +4,9 @@ namespace Telvalor.Techno.Contracts.Simulator.CommandModels;
 public class RandomSimulate : ISimulate
 {
     /// <summary>
-    /// Shared by all instances.
+    /// Shared by all instances; Random.Shared is safe to call from any thread.
     /// </summary>
-    private static readonly Random Random = new();
+    private static readonly Random Random = System.Random.Shared;
 
     public RandomSimulate(double amplitude)
     {
