@@ -17,8 +17,8 @@ namespace Telvalor.Techno.Contracts.Handler
             foreach (var embeddedParam in embeddedParams)
             {
                 // A provided value overrides the parameter's default.
-                var param = providedValues.TryGetValue(embeddedParam.Name, out var providedvalue) 
-                    ? providedvalue : embeddedParam.DefaultValue;
+                var value = providedValues.TryGetValue(embeddedParam.Name, out var providedValue) 
+                    ? providedValue : embeddedParam.DefaultValue;
 
                 // Only one or two segments are handled. Deeper names leave property null, so they
                 // are skipped.
@@ -47,22 +47,22 @@ namespace Telvalor.Techno.Contracts.Handler
                     switch (embeddedParam.Kind)
                     {
                         case HandlerParamKind.String:
-                            property.SetValue(referenceObject, param); break;
+                            property.SetValue(referenceObject, value); break;
                         case HandlerParamKind.Double:
                             // Invariant culture reads "1.5" the same on any host.
-                            property.SetValue(referenceObject, double.Parse(param, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture)); break;
+                            property.SetValue(referenceObject, double.Parse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture)); break;
                         case HandlerParamKind.Integer:
                             // Integer values are parsed as long, so the target property must be
                             // long.
-                            property.SetValue(referenceObject, long.Parse(param)); break;
+                            property.SetValue(referenceObject, long.Parse(value)); break;
                         case HandlerParamKind.Boolean:
-                            property.SetValue(referenceObject, bool.Parse(param)); break;
+                            property.SetValue(referenceObject, bool.Parse(value)); break;
                         case HandlerParamKind.TimeSpan:
-                            property.SetValue(referenceObject, TimeSpan.Parse(param)); break;
+                            property.SetValue(referenceObject, TimeSpan.Parse(value)); break;
                         case HandlerParamKind.DateTime:
-                            property.SetValue(referenceObject, DateTime.Parse(param, System.Globalization.CultureInfo.InvariantCulture)); break;
+                            property.SetValue(referenceObject, DateTime.Parse(value, System.Globalization.CultureInfo.InvariantCulture)); break;
                         case HandlerParamKind.VariableReference:
-                            property.SetValue(referenceObject, param); break;
+                            property.SetValue(referenceObject, value); break;
                         default:
                             throw new NotImplementedException();
                     }
