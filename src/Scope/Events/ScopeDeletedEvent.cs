@@ -44,11 +44,9 @@ public partial record ScopeDeletedEvent : ITechnoEvent
     {
         // The record is marked immutable, so its values are set only here at creation and not
         // changed afterwards.
-        var e = new ScopeDeletedEvent
+        return new ScopeDeletedEvent
         {
             GrainName = state.Scope.GrainName, GrainType = state.Scope.GrainType
         };
-
-        return e;
     }
 }
